@@ -16,7 +16,7 @@ namespace Auta {
         private byte posunuti_pruhu = 0;
         private Pen pero_cary = new Pen(Color.White, 4);
         private short skore = 0;
-        private byte hustota_provozu = 4;
+        private byte hustota_provozu = 3;
         private byte prodleva_prekazka = 0;
         private ushort prodleva_klakson;
         private byte rychlost = 4;
@@ -179,6 +179,7 @@ namespace Auta {
                 if(jizdni_pruh_nove_prekazky != 255) {
                     prekazky_jizdni_pruh[index_pole_prekazky] = jizdni_pruh_nove_prekazky;
                     prekazky_index_obrazku[index_pole_prekazky] = Convert.ToByte(generator_nahodnych_cisel.Next(8));
+                    if(index_pole_prekazky == index_posledni_dira) index_posledni_dira = 255;
                 }
             }
         }
@@ -193,17 +194,17 @@ namespace Auta {
         }
 
         /// <summary>
-        /// Picks random lanes 0 to 7 until one is free or all eight have been tried. It returns 255
+        /// Picks random lanes 0 to 6 until one is free or all seven have been tried. It returns 255
         /// when every lane is blocked, and then no obstacle spawns this time.
         /// </summary>
         private byte najit_volny_pruh() {
             byte cislo = 255;
             bool[] byla_vyzkousena = new bool[8];
             do {
-                cislo = Convert.ToByte(generator_nahodnych_cisel.Next(8));
+                cislo = Convert.ToByte(generator_nahodnych_cisel.Next(7));
                 if(volny_pruh(cislo)) return cislo;
                 byla_vyzkousena[cislo] = true;
-            } while(!(byla_vyzkousena[0] && byla_vyzkousena[1] && byla_vyzkousena[2] && byla_vyzkousena[3] && byla_vyzkousena[4] && byla_vyzkousena[5] && byla_vyzkousena[6] && byla_vyzkousena[7]));
+            } while(!(byla_vyzkousena[0] && byla_vyzkousena[1] && byla_vyzkousena[2] && byla_vyzkousena[3] && byla_vyzkousena[4] && byla_vyzkousena[5] && byla_vyzkousena[6]));
             return 255;
         }
 
