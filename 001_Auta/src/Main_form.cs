@@ -299,6 +299,7 @@ namespace Auta {
                 prekazky_souradnice[i] = 900;
             }
             timer.Start();
+            button_pauza.Text = Properties.Resources.button_text1;
             button_pauza.Enabled=true;
             hra_byla_spustena = true;
         }

@@ -115,6 +115,9 @@ namespace Auta.Tests {
                 pauza.PerformClick();
                 Assert.True(hra.Casovac.Enabled);
                 Assert.Equal(Resources.button_text1, pauza.Text);
+                hra.Klavesa(Keys.Pause);
+                hra.Klavesa(Keys.F1);
+                Assert.Equal(Resources.button_text1, pauza.Text);
             }
         }
 
