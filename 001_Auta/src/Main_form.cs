@@ -254,8 +254,8 @@ namespace Auta {
             for(byte i = 0; i < 20; i++) {
                 if(prekazky_jizdni_pruh[i] == auto.jizdni_pruh) {
                     // The player car sits at x = 5, so a hit is any obstacle in the same lane
-                    // whose left edge is inside the car. Only the first hit per tick is handled.
-                    if(5 + ovladane_auto.Width > prekazky_souradnice[i]) {
+                    // that overlaps the car. Only the first hit per tick is handled.
+                    if(5 + ovladane_auto.Width > prekazky_souradnice[i] && prekazky_souradnice[i] + prekazky_obrazek[prekazky_index_obrazku[i]].Width > 5) {
                         if(prekazky_index_obrazku[i] == 7) {
                             if(index_posledni_dira != i) {
                                 Skore -= 10;
