@@ -169,7 +169,7 @@ namespace Auta {
         private void numericUpDown_hustota_provozu_ValueChanged(object sender, EventArgs e) {
             // The control range of 1 to 10 is stored as 0 to 9, which keeps the spawn delay at 10
             // ticks or more.
-            hustota_provozu = Convert.ToByte((numericUpDown_hustota_provozu.Value) - 1);
+            hustota_provozu = Convert.ToByte(numericUpDown_hustota_provozu.Value - 1);
         }
 
         private void nova_prekazka() {
@@ -198,7 +198,7 @@ namespace Auta {
         /// when every lane is blocked, and then no obstacle spawns this time.
         /// </summary>
         private byte najit_volny_pruh() {
-            byte cislo = 255;
+            byte cislo;
             bool[] byla_vyzkousena = new bool[8];
             do {
                 cislo = Convert.ToByte(generator_nahodnych_cisel.Next(7));
